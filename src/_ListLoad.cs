@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class _ListLoad : MonoBehaviour
+{
+	public float procent;
+}
