@@ -2,11 +2,11 @@
 using System.Reflection;
 using UnityEngine.UI;
 
-var circle = new Circle { ui_circle = new Image(), ui_procent = new Text(), dasda = new _ListLoad() };
+var circle = new Circle { ui_circle = new Image(), ui_procent = new Text(), listLoad = new _ListLoad() };
 if (args.Length > 0)
 {
-	circle.dasdada = true;
-	circle.dasda.procent = float.Parse(args[0]);
+	circle.useListLoad = true;
+	circle.listLoad.procent = float.Parse(args[0]);
 }
 var test = new Test();
 Call(circle, "Update");

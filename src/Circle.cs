@@ -5,8 +5,8 @@ public class Circle : MonoBehaviour
 {
 	public Image ui_circle;
 	public Text ui_procent;
-	public _ListLoad dasda;
-	public bool dasdada;
+	public _ListLoad listLoad;
+	public bool useListLoad;
 
 	[Range(0, 100)]
 	public float procent = 100;
@@ -18,9 +18,9 @@ public class Circle : MonoBehaviour
 
 	void Update()
 	{
-		if (dasdada == true)
+		if (useListLoad == true)
 		{
-			procent = dasda.procent;
+			procent = listLoad.procent;
 		}
 		ui_procent.text = Mathf.Round(procent) + "%";
 		// Image fill runs from 0 to 1, so 47 percent fills 0.47.
